@@ -1,0 +1,6 @@
+namespace Model
+{
+    #region CreateIpay_defs
+    public class Ipay_defs { }
+    #endregion
+}
