@@ -584,7 +584,7 @@ namespace DALFactory
                 return null;
             int i = FieldsName.IndexOf("Info");
             if (i > -1) FieldsName = FieldsName.Substring(0, i);
-            string implementationFactory = pathDAL + ".GenericConverterData<" + FieldsName + ">";
+            string implementationFactory = pathDAL + ".GenericConverterData`1[[" + typeof(T).AssemblyQualifiedName + "]]";
             return (IGenericData<T>)(Assembly.Load(pathDAL)).CreateInstance(implementationFactory);
         }
         #endregion

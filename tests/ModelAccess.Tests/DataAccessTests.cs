@@ -28,5 +28,20 @@ namespace ModelAccess.Tests
             Assert.Equal(typeof(Model.MethodFields2), DataAccess.GetTypeVector90Method2());
             Assert.Equal(typeof(ModelInsideData.DataInfo), DataAccess.GetGenericType<ModelInsideData.DataInfo>());
         }
+
+        [Fact]
+        public void FactoryMethodsCreateTheirDalObjects()
+        {
+            var factories = typeof(DataAccess).GetMethods(BindingFlags.Public | BindingFlags.Static)
+                .Where(m => m.GetParameters().Length == 0 && !m.IsGenericMethod && (m.ReturnType.Namespace == "IDAL" || m.ReturnType == typeof(Model.Ipay_defs)))
+                .ToList();
+            Assert.NotEmpty(factories);
+            foreach (var method in factories)
+            {
+                var created = method.Invoke(null, null);
+                Assert.True(method.ReturnType.IsInstanceOfType(created) && created.GetType().Assembly == typeof(FileReadWriterDAL.Header).Assembly, method.Name);
+            }
+            Assert.IsType<FileReadWriterDAL.GenericConverterData<ModelInsideData.DataInfo>>(DataAccess.CreateGenericData<ModelInsideData.DataInfo>());
+        }
     }
 }
