@@ -33,7 +33,6 @@ namespace DALFactory
         #region HeaderClubs
         public static Assembly CreateAssemblyHeaderClubs(out Type T)
         {
-            string path = string.IsNullOrWhiteSpace(ConfigurationManager.AppSettings["AppDAL"]) ? "Model" : ConfigurationManager.AppSettings["AppDAL"];
             Assembly assm = Assembly.Load(path);
             T = assm.GetType(path + "." + "HeaderClubsInfo");
             return assm;
@@ -79,7 +78,6 @@ namespace DALFactory
         public static Model.Ipay_defs CreateIpay_defs()
         {
             string implementationFactory = pathDAL + ".Ipay_defs";
-            Assembly assm = Assembly.Load(path);
             return (Model.Ipay_defs)(Assembly.Load(pathDAL)).CreateInstance(implementationFactory);
         }
         public static Assembly CreateIpay_defs(out Type T)
@@ -582,8 +580,6 @@ namespace DALFactory
             string FieldsName = Fields.GetType().Name.ToString() ;
             if (string.IsNullOrWhiteSpace(FieldsName))
                 return null;
-            int i = FieldsName.IndexOf("Info");
-            if (i > -1) FieldsName = FieldsName.Substring(0, i);
             string implementationFactory = pathDAL + ".GenericConverterData`1[[" + typeof(T).AssemblyQualifiedName + "]]";
             return (IGenericData<T>)(Assembly.Load(pathDAL)).CreateInstance(implementationFactory);
         }
