@@ -503,14 +503,12 @@ namespace DALFactory
         public static Type GetTypeVector90Method1()
         {
             Assembly assm = Assembly.Load(path);
-            Type type = assm.GetType(path + "." + "MethodFields1");
-            return type;
+            return assm.GetType(path + "." + "MethodFields1");
         }
         public static Type GetTypeVector90Method2()
         {
             Assembly assm = Assembly.Load(path);
-            Type type = assm.GetType(path + "." + "MethodFields2");
-            return type;
+            return assm.GetType(path + "." + "MethodFields2");
         }
         #endregion
         #region Vector_5_91
@@ -571,13 +569,12 @@ namespace DALFactory
         public static Type GetGenericType<T>()
         {
             Assembly assm = Assembly.Load(pathData);
-            Type type = assm.GetType(pathData+"."+(Activator.CreateInstance<T>()).GetType().Name.ToString());
-            return type;
+            return assm.GetType(pathData+"."+Activator.CreateInstance<T>().GetType().Name);
         }
         public static IGenericData<T> CreateGenericData<T>()
         {
             var Fields = Activator.CreateInstance<T>();
-            string FieldsName = Fields.GetType().Name.ToString() ;
+            string FieldsName = Fields.GetType().Name;
             if (string.IsNullOrWhiteSpace(FieldsName))
                 return null;
             string implementationFactory = pathDAL + ".GenericConverterData`1[[" + typeof(T).AssemblyQualifiedName + "]]";
